@@ -41,7 +41,6 @@ namespace CydaVio.DiscordUsers.V1 {
         private static readonly pb::FieldCodec<bool?> _single_showLocalTime_codec = pb::FieldCodec.ForStructWrapper<bool>(250);
 
         private static readonly pb::MessageParser<PrivacySettings> _parser = new pb::MessageParser<PrivacySettings>(() => new PrivacySettings());
-        private pb::UnknownFieldSet _unknownFields;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public int CalculateSize() {

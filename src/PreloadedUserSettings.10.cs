@@ -410,7 +410,7 @@ namespace CydaVio.DiscordUsers.V1 {
       if (friendSourceFlags_ != null) hash ^= FriendSourceFlags.GetHashCode();
       if (friendDiscoveryFlags_ != null) hash ^= FriendDiscoveryFlags.GetHashCode();
       hash ^= activityRestrictedGuildIds_.GetHashCode();
-      if (DefaultGuildsActivityRestricted != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefault.AskMe) hash ^= DefaultGuildsActivityRestricted.GetHashCode();
+      if (DefaultGuildsActivityRestricted != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefault.Default) hash ^= DefaultGuildsActivityRestricted.GetHashCode();
       hash ^= activityJoiningRestrictedGuildIds_.GetHashCode();
       hash ^= messageRequestRestrictedGuildIds_.GetHashCode();
       if (defaultMessageRequestRestricted_ != null) hash ^= DefaultMessageRequestRestricted.GetHashCode();
@@ -421,14 +421,14 @@ namespace CydaVio.DiscordUsers.V1 {
       if (hideLegacyUsername_ != null) hash ^= HideLegacyUsername.GetHashCode();
       if (inappropriateConversationWarnings_ != null) hash ^= InappropriateConversationWarnings.GetHashCode();
       if (recentGamesEnabled_ != null) hash ^= RecentGamesEnabled.GetHashCode();
-      if (GuildsLeaderboardOptOutDefault != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildsLeaderboardOptOutDefault.OptedOut) hash ^= GuildsLeaderboardOptOutDefault.GetHashCode();
+      if (GuildsLeaderboardOptOutDefault != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildsLeaderboardOptOutDefault.Default) hash ^= GuildsLeaderboardOptOutDefault.GetHashCode();
       if (allowGameFriendDmsInDiscord_ != null) hash ^= AllowGameFriendDmsInDiscord.GetHashCode();
       if (defaultGuildsRestrictedV2_ != null) hash ^= DefaultGuildsRestrictedV2.GetHashCode();
-      if (SlayerSdkReceiveDmsInGame != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.SlayerSDKReceiveInGameDMs.ReceiveInGameDMsTransitional) hash ^= SlayerSdkReceiveDmsInGame.GetHashCode();
-      if (DefaultGuildsActivityRestrictedV2 != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefaultV2.AskMe) hash ^= DefaultGuildsActivityRestrictedV2.GetHashCode();
+      if (SlayerSdkReceiveDmsInGame != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.SlayerSDKReceiveInGameDMs.Default) hash ^= SlayerSdkReceiveDmsInGame.GetHashCode();
+      if (DefaultGuildsActivityRestrictedV2 != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefaultV2.Default) hash ^= DefaultGuildsActivityRestrictedV2.GetHashCode();
       if (quests3PDataOptedOut_ != null) hash ^= Quests3PDataOptedOut.GetHashCode();
       if (showLocalTime_ != null) hash ^= ShowLocalTime.GetHashCode();
-      if (ProfileVisibility != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.ProfileVisibility.Hidden) hash ^= ProfileVisibility.GetHashCode();
+      if (ProfileVisibility != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.ProfileVisibility.Default) hash ^= ProfileVisibility.GetHashCode();
       // The unknown-field set may be null. Null is skipped rather than hashed, and Equals treats
       // two nulls as equal.
       if (_unknownFields != null) {
@@ -502,7 +502,7 @@ namespace CydaVio.DiscordUsers.V1 {
       activityRestrictedGuildIds_.WriteTo(ref output, _repeated_activityRestrictedGuildIds_codec);
       // Enum fields are omitted when they equal their zero-default member. The comparison must use
       // the same member that the reader assumes when the field is missing.
-      if (DefaultGuildsActivityRestricted != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefault.AskMe) {
+      if (DefaultGuildsActivityRestricted != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefault.Default) {
         // 112 = (14 << 3) | 0, which is field 14 with varint wire type.
         output.WriteRawTag(112);
         output.WriteEnum((int) DefaultGuildsActivityRestricted);
@@ -533,7 +533,7 @@ namespace CydaVio.DiscordUsers.V1 {
       if (recentGamesEnabled_ != null) {
         _single_recentGamesEnabled_codec.WriteTagAndValue(ref output, RecentGamesEnabled);
       }
-      if (GuildsLeaderboardOptOutDefault != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildsLeaderboardOptOutDefault.OptedOut) {
+      if (GuildsLeaderboardOptOutDefault != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildsLeaderboardOptOutDefault.Default) {
         // This is a two-byte varint tag: (200 - 128) + 1 * 128 = 200, and 200 >> 3 gives field 25.
         output.WriteRawTag(200, 1);
         output.WriteEnum((int) GuildsLeaderboardOptOutDefault);
@@ -544,12 +544,12 @@ namespace CydaVio.DiscordUsers.V1 {
       if (defaultGuildsRestrictedV2_ != null) {
         _single_defaultGuildsRestrictedV2_codec.WriteTagAndValue(ref output, DefaultGuildsRestrictedV2);
       }
-      if (SlayerSdkReceiveDmsInGame != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.SlayerSDKReceiveInGameDMs.ReceiveInGameDMsTransitional) {
+      if (SlayerSdkReceiveDmsInGame != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.SlayerSDKReceiveInGameDMs.Default) {
         // (224 - 128) + 128 = 224, and 224 >> 3 gives field 28.
         output.WriteRawTag(224, 1);
         output.WriteEnum((int) SlayerSdkReceiveDmsInGame);
       }
-      if (DefaultGuildsActivityRestrictedV2 != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefaultV2.AskMe) {
+      if (DefaultGuildsActivityRestrictedV2 != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefaultV2.Default) {
         // (232 - 128) + 128 = 232, and 232 >> 3 gives field 29.
         output.WriteRawTag(232, 1);
         output.WriteEnum((int) DefaultGuildsActivityRestrictedV2);
@@ -560,7 +560,7 @@ namespace CydaVio.DiscordUsers.V1 {
       if (showLocalTime_ != null) {
         _single_showLocalTime_codec.WriteTagAndValue(ref output, ShowLocalTime);
       }
-      if (ProfileVisibility != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.ProfileVisibility.Hidden) {
+      if (ProfileVisibility != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.ProfileVisibility.Default) {
         // 0 + 2 * 128 = 256, and 256 >> 3 gives field 32. This is the highest field number, so it
         // is written last even though its property is declared first.
         output.WriteRawTag(128, 2);

@@ -10,7 +10,7 @@ namespace CydaVio.DiscordUsers.V1 {
 
   public sealed partial class PreloadedUserSettings {
     public static partial class Types {
-      public sealed partial class StatusSettings : pb::IMessage<StatusSettings> {
+      public sealed partial class StatusSettings : pb::IMessage<StatusSettings>, pb::IBufferMessage {
         /// <summary>
         /// Parser used by the static Parser property; every parse starts from a fresh instance and
         /// merges the stream into it.
@@ -286,7 +286,7 @@ namespace CydaVio.DiscordUsers.V1 {
         }
       }
 
-      public sealed partial class LocalizationSettings : pb::IMessage<LocalizationSettings> {
+      public sealed partial class LocalizationSettings : pb::IMessage<LocalizationSettings>, pb::IBufferMessage {
         private static readonly pb::MessageParser<LocalizationSettings> _parser = new pb::MessageParser<LocalizationSettings>(() => new LocalizationSettings());
         private pb::UnknownFieldSet _unknownFields;
 
@@ -521,7 +521,7 @@ namespace CydaVio.DiscordUsers.V1 {
         }
       }
 
-      public sealed partial class CustomUserThemeSettings : pb::IMessage<CustomUserThemeSettings> {
+      public sealed partial class CustomUserThemeSettings : pb::IMessage<CustomUserThemeSettings>, pb::IBufferMessage {
         private static readonly pb::MessageParser<CustomUserThemeSettings> _parser = new pb::MessageParser<CustomUserThemeSettings>(() => new CustomUserThemeSettings());
         private pb::UnknownFieldSet _unknownFields;
 

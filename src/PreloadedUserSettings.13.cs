@@ -827,7 +827,7 @@ namespace CydaVio.DiscordUsers.V1 {
           if (other == null) {
             return;
           }
-          favoriteChannels_.Add(other.favoriteChannels_);
+          favoriteChannels_.MergeFrom(other.favoriteChannels_);
           // Muted is copied only when other holds true, so a merge can set it but never clear it.
           if (other.Muted != false) {
             Muted = other.Muted;

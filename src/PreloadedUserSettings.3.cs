@@ -43,7 +43,7 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
                 if (other == null) {
                     return;
                 }
-                channels_.Add(other.channels_);
+                channels_.MergeFrom(other.channels_);
                 // Zero is the proto3 default and means unset. A merge therefore never lowers a
                 // progress value back to zero, while any nonzero value in other replaces this one.
                 if (other.HubProgress != 0) {
@@ -96,7 +96,7 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
                 if (other.LeaderboardsDisabled != false) {
                     LeaderboardsDisabled = other.LeaderboardsDisabled;
                 }
-                guildDismissibleContentStates_.Add(other.guildDismissibleContentStates_);
+                guildDismissibleContentStates_.MergeFrom(other.guildDismissibleContentStates_);
                 // Unknown fields from both sides are combined, so data this code does not model is
                 // kept through a merge.
                 _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -326,9 +326,9 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
                 if (other == null) {
                     return;
                 }
-                // Entries from other are added into this map, and unknown fields are combined as
-                // in the other merges.
-                guilds_.Add(other.guilds_);
+                // Entries from other are merged into this map, replacing an entry under the same key,
+                // and unknown fields are combined as in the other merges.
+                guilds_.MergeFrom(other.guilds_);
                 _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
             }
 

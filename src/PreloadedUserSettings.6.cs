@@ -3,8 +3,6 @@ namespace CydaVio.DiscordUsers.V1 {
     #region Messages
     public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSettings>, pb::IBufferMessage
     {
-        /// <summary>Container for nested types declared in the PreloadedUserSettings message type.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static partial class Types {
             public sealed partial class TextAndImagesSettings : pb::IMessage<TextAndImagesSettings>, pb::IBufferMessage
             {

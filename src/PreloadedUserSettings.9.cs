@@ -73,13 +73,13 @@ namespace CydaVio.DiscordUsers.V1 {
         // An enum field is left out when it equals the enum member the message treats as default.
         // Each enum picks its own default member, so the check is against that member and not
         // against a literal 0.
-        if (ReactionNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.ReactionNotificationType.AllMessages) {
+        if (ReactionNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.ReactionNotificationType.NotifyOnAllReactions) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ReactionNotifications);
         }
-        if (GameActivityNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GameActivityNotificationType.Everyone) {
+        if (GameActivityNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GameActivityNotificationType.NotifyOnAllActivities) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GameActivityNotifications);
         }
-        if (CustomStatusPushNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.CustomStatusPushNotificationType.Never) {
+        if (CustomStatusPushNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.CustomStatusPushNotificationType.AllowBubblePush) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CustomStatusPushNotifications);
         }
         if (gameActivityExcludeSteamNotifications_ != null) {
@@ -164,13 +164,13 @@ namespace CydaVio.DiscordUsers.V1 {
         }
         // A source left at this enum's default member is treated as unset and does not overwrite
         // the target.
-        if (other.ReactionNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.ReactionNotificationType.AllMessages) {
+        if (other.ReactionNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.ReactionNotificationType.NotifyOnAllReactions) {
           ReactionNotifications = other.ReactionNotifications;
         }
-        if (other.GameActivityNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GameActivityNotificationType.Everyone) {
+        if (other.GameActivityNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GameActivityNotificationType.NotifyOnAllActivities) {
           GameActivityNotifications = other.GameActivityNotifications;
         }
-        if (other.CustomStatusPushNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.CustomStatusPushNotificationType.Never) {
+        if (other.CustomStatusPushNotifications != global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.CustomStatusPushNotificationType.AllowBubblePush) {
           CustomStatusPushNotifications = other.CustomStatusPushNotifications;
         }
         if (other.gameActivityExcludeSteamNotifications_ != null) {
@@ -480,7 +480,7 @@ namespace CydaVio.DiscordUsers.V1 {
       /// This enum's default is this named member, and merge and size checks compare against it. A
       /// value equal to it is not written.
       /// </summary>
-      private global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefault defaultGuildsActivityRestricted_ = global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefault.GuildActivityStatusDefaultOpen;
+      private global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefault defaultGuildsActivityRestricted_ = global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefault.Default;
 
       public const int ActivityJoiningRestrictedGuildIdsFieldNumber = 15;
       private readonly pbc::RepeatedField<ulong> activityJoiningRestrictedGuildIds_ = new pbc::RepeatedField<ulong>();
@@ -516,7 +516,7 @@ namespace CydaVio.DiscordUsers.V1 {
       /// <summary>
       /// The default here is Enabled. A message that never sets this field reads back as Enabled.
       /// </summary>
-      private global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildsLeaderboardOptOutDefault guildsLeaderboardOptOutDefault_ = global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildsLeaderboardOptOutDefault.Enabled;
+      private global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildsLeaderboardOptOutDefault guildsLeaderboardOptOutDefault_ = global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildsLeaderboardOptOutDefault.Default;
 
       public const int AllowGameFriendDmsInDiscordFieldNumber = 26;
       private bool? allowGameFriendDmsInDiscord_;
@@ -525,14 +525,14 @@ namespace CydaVio.DiscordUsers.V1 {
       private bool? defaultGuildsRestrictedV2_;
 
       public const int SlayerSdkReceiveDmsInGameFieldNumber = 28;
-      private global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.SlayerSDKReceiveInGameDMs slayerSdkReceiveDmsInGame_ = global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.SlayerSDKReceiveInGameDMs.Unset;
+      private global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.SlayerSDKReceiveInGameDMs slayerSdkReceiveDmsInGame_ = global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.SlayerSDKReceiveInGameDMs.Default;
 
       public const int DefaultGuildsActivityRestrictedV2FieldNumber = 29;
       /// <summary>
       /// Field 29 sits beside the older field 14 of the same kind. Each has its own default and
       /// neither is derived from the other in this code.
       /// </summary>
-      private global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefaultV2 defaultGuildsActivityRestrictedV2_ = global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefaultV2.GuildActivityStatusRestrictionDefaultV2Enum_RESTRICT;
+      private global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefaultV2 defaultGuildsActivityRestrictedV2_ = global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefaultV2.Default;
 
       public const int Quests3PDataOptedOutFieldNumber = 30;
       private bool? quests3PDataOptedOut_;
