@@ -72,8 +72,8 @@ namespace CydaVio.DiscordUsers.V1 {
     }
 
     /// <summary>
-    /// The default member Hidden is never written to the wire, so a message that omits this field
-    /// reads back as Hidden.
+    /// The default member Default is never written to the wire, so a message that omits this field
+    /// reads back as Default.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.ProfileVisibility ProfileVisibility {
@@ -177,7 +177,7 @@ namespace CydaVio.DiscordUsers.V1 {
     }
 
     /// <summary>
-    /// AskMe is the zero default for this enum. It is omitted on the wire and skipped by the hash.
+    /// Default is the zero default for this enum. It is omitted on the wire and skipped by the hash.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildActivityStatusRestrictionDefault DefaultGuildsActivityRestricted {
@@ -262,8 +262,8 @@ namespace CydaVio.DiscordUsers.V1 {
     }
 
     /// <summary>
-    /// OptedOut is the zero default. It is neither written nor hashed, so an absent field reads
-    /// back as OptedOut.
+    /// Default is the zero default. It is neither written nor hashed, so an absent field reads
+    /// back as Default.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildsLeaderboardOptOutDefault GuildsLeaderboardOptOutDefault {

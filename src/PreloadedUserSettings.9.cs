@@ -514,7 +514,7 @@ namespace CydaVio.DiscordUsers.V1 {
 
       public const int GuildsLeaderboardOptOutDefaultFieldNumber = 25;
       /// <summary>
-      /// The default here is Enabled. A message that never sets this field reads back as Enabled.
+      /// The default here is Default. A message that never sets this field reads back as Default.
       /// </summary>
       private global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildsLeaderboardOptOutDefault guildsLeaderboardOptOutDefault_ = global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildsLeaderboardOptOutDefault.Default;
 
