@@ -380,7 +380,7 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
             public static pbr::MessageDescriptor Descriptor {
                 // This must resolve to this message's own position among the nested types of
                 // PreloadedUserSettings.
-                get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[GameLibraryFieldNumber]; }
+                get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[10]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -638,7 +638,7 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static pbr::MessageDescriptor Descriptor {
-                get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[StatusFieldNumber]; }
+                get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[11]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

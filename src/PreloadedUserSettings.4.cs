@@ -230,7 +230,7 @@ namespace CydaVio.DiscordUsers.V1 {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.CommunitiesFieldNumber]; }
+          get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[17]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -473,7 +473,7 @@ namespace CydaVio.DiscordUsers.V1 {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.BroadcastFieldNumber]; }
+          get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[18]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -684,7 +684,7 @@ namespace CydaVio.DiscordUsers.V1 {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.ClipsFieldNumber]; }
+          get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[19]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -161,7 +161,7 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[ForLaterFieldNumber]; }
+        get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[20]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

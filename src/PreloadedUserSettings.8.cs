@@ -106,7 +106,7 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[IcymiSettingsFieldNumber]; }
+        get { return global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Descriptor.NestedTypes[22]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
