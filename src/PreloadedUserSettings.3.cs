@@ -495,11 +495,11 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
                     output.WriteUInt32(LastDismissedVersion);
                 }
                 if (LastDismissedAtMs != 0UL) {
-                    output.WriteRawTag(AudioContextSettingsFieldNumber);
+                    output.WriteRawTag(16);
                     output.WriteUInt64(LastDismissedAtMs);
                 }
                 if (LastDismissedObjectId != 0UL) {
-                    output.WriteRawTag(AdsFieldNumber);
+                    output.WriteRawTag(24);
                     output.WriteUInt64(LastDismissedObjectId);
                 }
                 if (NumTimesDismissed != 0) {
