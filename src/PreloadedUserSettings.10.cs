@@ -294,7 +294,7 @@ namespace CydaVio.DiscordUsers.V1 {
     }
 
     /// <summary>
-    /// ReceiveInGameDMsTransitional is the zero default. It is omitted on the wire and is
+    /// Default is the zero default. It is omitted on the wire and is
     /// indistinguishable from unset.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -366,8 +366,10 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
             /// <summary>Field number for the "last_dismissed_version" field.</summary>
             public const int LastDismissedVersionFieldNumber = 1;
             private uint lastDismissedVersion_;
+            /// <summary>Field number for the "last_dismissed_at_ms" field.</summary>
             public const int LastDismissedAtMsFieldNumber = 2;
             private ulong lastDismissedAtMs_;
+            /// <summary>Field number for the "last_dismissed_object_id" field.</summary>
             public const int LastDismissedObjectIdFieldNumber = 3;
             private ulong lastDismissedObjectId_;
             public const int NumTimesDismissedFieldNumber = 4;
@@ -416,7 +418,6 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
                 }
             }
 
-            /// <summary>Field number for the "last_dismissed_at_ms" field.</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ulong LastDismissedAtMs {
                 get { return lastDismissedAtMs_; }
@@ -425,7 +426,6 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
                 }
             }
 
-            /// <summary>Field number for the "last_dismissed_object_id" field.</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ulong LastDismissedObjectId {
                 get { return lastDismissedObjectId_; }
@@ -618,6 +618,7 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
             /// states, and only a non-null one takes part in merging and writing.
             /// </summary>
             private global::Google.Protobuf.WellKnownTypes.Timestamp premiumTier0ModalDismissedAt_;
+            /// <summary>Field number for the "guild_onboarding_upsell_dismissed_at" field.</summary>
             public const int GuildOnboardingUpsellDismissedAtFieldNumber = 4;
             private global::Google.Protobuf.WellKnownTypes.Timestamp guildOnboardingUpsellDismissedAt_;
 
@@ -628,6 +629,9 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
             /// <summary>Field number for the "last_received_changelog_id" field.</summary>
             public const int LastReceivedChangelogIdFieldNumber = 6;
             private ulong lastReceivedChangelogId_;
+            /// <summary>
+            /// Field number for the "recurring_dismissible_content_states" field.
+            /// </summary>
             public const int RecurringDismissibleContentStatesFieldNumber = 7;
             /// <summary>
             /// One RecurringDismissibleContentState is kept per int key.
@@ -697,7 +701,6 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
                 }
             }
 
-            /// <summary>Field number for the "guild_onboarding_upsell_dismissed_at" field.</summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::Google.Protobuf.WellKnownTypes.Timestamp GuildOnboardingUpsellDismissedAt {
                 get { return guildOnboardingUpsellDismissedAt_; }
@@ -722,9 +725,6 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
                 }
             }
 
-            /// <summary>
-            /// Field number for the "recurring_dismissible_content_states" field.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public pbc::MapField<int, global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.RecurringDismissibleContentState> RecurringDismissibleContentStates {
                 get { return recurringDismissibleContentStates_; }

@@ -164,9 +164,9 @@ namespace CydaVio.DiscordUsers.V1 {
                     if (UseLegacyChatInput != other.UseLegacyChatInput) return false;
                     if(!soundboardPickerCollapsedSections_.Equals(other.soundboardPickerCollapsedSections_)) return false;
                     if (DmSpamFilter != other.DmSpamFilter) return false;
+                    if (DmSpamFilterV2 != other.DmSpamFilterV2) return false;
                     // The lifted != on nullable values treats null and false as different. This
                     // matches the writer, which emits an explicit false but nothing for null.
-                    if (DmSpamFilterV2 != other.DmSpamFilterV2) return false;
                     if (IncludeStickersInAutocomplete != other.IncludeStickersInAutocomplete) return false;
                     if (!object.Equals(ExplicitContentSettings, other.ExplicitContentSettings)) return false;
                     if (!object.Equals(KeywordFilterSettings, other.KeywordFilterSettings)) return false;

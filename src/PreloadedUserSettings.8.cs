@@ -68,7 +68,7 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
       static readonly pb::FieldCodec<bool?> _single_viewNsfwCommands_codec = pb::FieldCodec.ForStructWrapper<bool>(186);
       static readonly pb::FieldCodec<bool?> _single_useLegacyChatInput_codec = pb::FieldCodec.ForStructWrapper<bool>(194);
       /// <summary>
-      /// Tag 202 is field 25. Field 24 is skipped.
+      /// Tag 202 is field 25.
       /// </summary>
       static readonly pb::FieldCodec<string> _repeated_soundboardPickerCollapsedSections_codec
           = pb::FieldCodec.ForString(202);
