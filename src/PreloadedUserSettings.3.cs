@@ -36,7 +36,7 @@ public sealed partial class PreloadedUserSettings : pb::IMessage<PreloadedUserSe
             /// </summary>
             private static readonly pb::MessageParser<GuildSettings> _parser = new pb::MessageParser<GuildSettings>(() => new GuildSettings());
 
-            #region Parse, Merge, Write and calc sizeoff
+            #region Merging and parsing
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void MergeFrom(global::CydaVio.DiscordUsers.V1.PreloadedUserSettings.Types.GuildSettings other) {
                 // A null source is ignored rather than rejected, leaving this instance unchanged.

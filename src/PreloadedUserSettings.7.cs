@@ -18,7 +18,7 @@ namespace CydaVio.DiscordUsers.V1 {
     public static partial class Types {
       public sealed partial class TextAndImagesSettings : pb::IMessage<TextAndImagesSettings>
           , pb::IBufferMessage {
-        #region bespoke
+        #region Merging and parsing
 
 
         /// <inheritdoc />
